@@ -1,0 +1,9 @@
+using System;
+
+namespace Lanvania.Interface.Manager
+{
+    public class ProtectedKeysToggledEventArgs : EventArgs
+    {
+        public bool NewValue { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Lanvania.Interface.Manager
+{
+    public enum PauseScreenMode
+    {
+        Pause,
+        Retry
+    }
+}

@@ -1,0 +1,11 @@
+namespace Lanvania.Interface.Media
+{
+    public enum MediaType
+    {
+        Audio,
+        Animation,
+        Graphic,
+        Video,
+        AssetBundle
+    }
+}

@@ -1,0 +1,4 @@
+namespace Lanvania.Interface.Primitives
+{
+    public delegate void CuePointReachedEventHandler(object sender, CuePointReachedEventArgs e);
+}

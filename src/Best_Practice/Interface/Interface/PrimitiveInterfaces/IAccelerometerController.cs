@@ -1,0 +1,9 @@
+namespace Lanvania.Interface.Primitives
+{
+    public interface IAccelerometerController
+    {
+        double AccelerometerInputX { get; }
+        double AccelerometerInputY { get; }
+        double AccelerometerInputZ { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Lanvania.Interface.Primitives
+{
+    public interface IResourceLoaderFactory
+    {
+        IResourceLoader Create();
+    }
+}

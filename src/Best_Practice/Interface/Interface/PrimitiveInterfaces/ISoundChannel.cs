@@ -1,0 +1,9 @@
+using System;
+
+namespace Lanvania.Interface.Primitives
+{
+    public interface ISoundChannel : IDisposable
+    {
+        IAudioSource AudioSource { get; }
+    }
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Lanvania.Interface.Framework.Book
+{
+    public interface ITextBoxFrameworkModel
+    {
+        List<string> Sentences { get; }
+        string GetText();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Lanvania.Interface.Framework
+{
+    public interface IMeasurementReporter
+    {
+        void Report(int measurement, MeasurementStandards standards);
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Lanvania.Interface.Framework
+{
+    public interface IRecordingsUploader : IDisposable
+    {
+        void QueueRecording(params RecordingInfo[] recordingInfos);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Lanvania.Interface.Framework
+{
+    public interface IRewardDisplayFactory
+    {
+        IRewardScreen CreateRewardScreen();
+    }
+}

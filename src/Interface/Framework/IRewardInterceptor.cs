@@ -1,0 +1,28 @@
+namespace Lanvania.Interface.Framework
+{
+    public enum RewardSelection
+    {
+        AvatarCustomization,
+        JungleHabitat,
+        MouseTutorial,
+        MazelCannon,
+        MazelCoaster
+    }
+    
+    public interface IRewardInterceptor
+    {
+        
+        bool DidStudentChooseRewards { get; }
+        void StudentChoseToVisitRewards(RewardSelection selection);
+
+        bool TimeForRewards();
+        bool RewardsActiveForThisUser();
+
+        int LevelRequirement(RewardSelection selection);
+
+        bool IsRewardActivity(string activityName);
+
+        RewardSelection SelectedReward();
+    }
+    
+}

@@ -1,0 +1,9 @@
+using Lanvania.Interface.Framework;
+
+namespace Lanvania.Interface.Manager
+{
+    public interface IPrintManager
+    {
+        void GenerateAndPrint(IActivity activity);
+    }
+}

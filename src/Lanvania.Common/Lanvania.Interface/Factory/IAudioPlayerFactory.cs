@@ -1,0 +1,27 @@
+using Lanvania.Interface.Components;
+using Lanvania.Interface.Media;
+using Lanvania.Common;
+
+namespace Lanvania.Interface.Factory
+{
+    public interface IAudioPlayerFactory
+    {
+        IAudioPlayer CreateWithMediaset(   IMediaSet mediaSet,
+                                            string audioName,
+                                            string containerSpriteName,
+                                            string sliderName,
+                                            string sliderBackdropName,
+                                            string playPauseButtonName,
+                                            string playPauseHighlightButtonName,
+                                            string sliderNameHi = "",
+                                            string sliderBackdropNameHi = "",
+                                            string playButtonNameHi = "",
+                                            string pauseButtonNameHi = "",
+                                            string sliderNameGray = "",
+                                            string sliderBackdropNameGray = "",
+                                            string playButtonNameGray = "",
+                                            string pauseButtonNameGray = "",
+                                            Point startLocation = default(Point),
+                                            int timerInterval = 500);
+    }
+}

@@ -1,0 +1,9 @@
+using Lanvania.Common;
+
+namespace Lanvania.Interface.Sprites {
+
+    public static class ScreenConstants {
+        public const int DefaultWidth = 800;
+        public const int DefaultHeight = 600;
+    }    
+}

@@ -1,0 +1,8 @@
+namespace Lanvania.Interface.Sprites
+{
+    public enum TextPressEventRegionType
+    {
+        BoundingBox,
+        ActualTextWidthAndHeight
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+
+namespace Lanvania.Interface.Primitives
+{
+    public class WebClientArgs : EventArgs
+    {
+        public String Url { get; set; }
+        public String Error { get; set; }
+
+        public override bool Equals(object obj)
+        {
+            var clientArgs = obj as WebClientArgs;
+
+            if (clientArgs == null)
+            {
+                return false;
+            }
+
+            return String.Equals(Url, clientArgs.Url) &&
+                   String.Equals(Error, clientArgs.Error);
+        }
+    }
+}

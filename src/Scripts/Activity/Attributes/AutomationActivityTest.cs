@@ -1,0 +1,9 @@
+using System;
+
+namespace Lanvania.Interface.Attributes
+{
+    [AttributeUsage(AttributeTargets.All, Inherited = false, AllowMultiple = true)]
+    public sealed class AutomationActivityTestAttribute : Attribute
+    {
+    }
+}
