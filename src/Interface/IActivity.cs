@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Lanvania.Interface.Event;
-using Lanvania.Interface.Extensions;
 
 namespace Lanvania.Interface
 {

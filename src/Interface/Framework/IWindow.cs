@@ -5,11 +5,10 @@ using Lanvania.Interface.Sprites;
 
 namespace Lanvania.Interface.Primitives
 {
-    public interface IWindow
+    public partial interface IWindow
     {
         void Hide();
         void Show();
-        int ID { get; set; }
         bool IsIntersecting(Common.Point point);
     }
 }

@@ -1,10 +1,6 @@
 using Lanvania.Common;
 using Lanvania.Common.Effects;
 using Lanvania.Interface.Event;
-using Lanvania.Interface.EvtLib;
-using Lanvania.Interface.Exceptions;
-using Lanvania.Interface.Extensions;
-using Lanvania.Interface.Helpers;
 using Lanvania.Interface.Manager;
 
 namespace Lanvania.Interface.Sprites

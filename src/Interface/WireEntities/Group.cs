@@ -15,7 +15,7 @@ namespace Lanvania.Interface.WireEntities
         /// with with - use SessionManager instead
         /// </summary>
         public int SessionTime { get; set; }
-        public Enum.PrintOption PrintOption { get; set; }
+        public PrintOption PrintOption { get; set; }
         public string OrganizationID { get; set; }
     }
 }

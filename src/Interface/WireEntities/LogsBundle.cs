@@ -14,7 +14,7 @@ namespace Lanvania.Interface.WireEntities
         public string Source => "Client";
         public string Version { get; set; }
         public DateTime TimeStamp { get; set; }
-        public Enum.Severity Severity { get; set; }
+        public Severity Severity { get; set; }
         public string Category { get; set; }
         public string Message { get; set; }
         public string Description { get; set; }
@@ -29,7 +29,7 @@ namespace Lanvania.Interface.WireEntities
 		public int? Line { get; set; }
 		public string Exception { get; set; }
 		public string EngineAddress { get; set; }
-        public Enum.Platform? Platform { get; set; }
+        public Platform? Platform { get; set; }
         public double? Measurement { get; set; }
     }
 }

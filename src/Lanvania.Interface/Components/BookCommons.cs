@@ -2,9 +2,7 @@ using System;
 using Lanvania.Common;
 using Lanvania.Interface.Enum;
 using Lanvania.Interface.Event;
-using Lanvania.Interface.EvtLib;
 using Lanvania.Interface.Sprites;
-using Lanvania.Interface.Extensions;
 
 namespace Lanvania.Interface.Components
 {

@@ -2,7 +2,6 @@ using Lanvania.Common;
 using Lanvania.Common.Effects;
 using Lanvania.Interface.Framework;
 using Lanvania.Interface.Media;
-using Lanvania.Interface.Thread;
 
 namespace Lanvania.Interface.Sprites
 {

@@ -4,7 +4,6 @@ using Lanvania.Interface.Sprites;
 using Lanvania.Common.Tasks;
 using Lanvania.Common;
 using Lanvania.Interface.Framework;
-using Lanvania.Common.Serialization;
 
 namespace Lanvania.Interface.Event
 {

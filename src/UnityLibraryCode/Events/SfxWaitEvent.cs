@@ -1,4 +1,3 @@
-using Lanvania.Common.Managers;
 using Lanvania.Interface.Primitives;
 
 namespace Lanvania.Interface.Event

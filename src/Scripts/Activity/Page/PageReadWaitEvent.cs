@@ -6,7 +6,6 @@ using Lanvania.Interface.Attributes;
 using Lanvania.Interface.Enum;
 using Lanvania.Interface.Media;
 using Lanvania.Interface.Sprites;
-using Lanvania.Interface.Processing;
 using Lanvania.Interface.Event;
 using Lanvania.Common.Tasks;
 using Lanvania.Common;

@@ -1,5 +1,4 @@
 using System;
-using Lanvania.Common.Serialization;
 using Lanvania.Interface.Manager;
 using Lanvania.Interface.Media;
 using Lanvania.Interface.Sprites;

@@ -1,5 +1,4 @@
 using System;
-using Lanvania.Common.Serialization;
 using Lanvania.Interface.Sprites;
 using UnityEngine;
 

@@ -1,4 +1,3 @@
-using Lanvania.Common.Managers;
 using Lanvania.Interface.Sprites;
 
 namespace Lanvania.Interface.Event

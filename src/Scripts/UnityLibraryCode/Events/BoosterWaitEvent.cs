@@ -1,4 +1,3 @@
-using Lanvania.Common.Managers;
 using Lanvania.Interface.Event;
 using Lanvania.Interface.Sprites;
 using System.Linq;

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Lanvania.Interface.WireEntities;
+using Lanvania.Interface.WireEntities.ActivityCompleted;
 
 namespace Lanvania.Interface.Framework
 {
@@ -18,7 +19,7 @@ namespace Lanvania.Interface.Framework
 
         public RecordingInfo[] PreviousRecordings { get; set; }
         public TestSection PlacementTestSection { get; set; }
-        public ActivityCompleted.TestSectionInstance TestResults { get; set; }
+        public TestSectionInstance TestResults { get; set; }
         public IEnumerable<Skill> ExpectedSkills { get; set; }
     }
 }

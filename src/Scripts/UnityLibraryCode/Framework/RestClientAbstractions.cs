@@ -1,4 +1,3 @@
-using Lanvania.Common.TypeAdapters;
 using Lanvania.Framework.ServerCommunication;
 using Lanvania.Interface.WireEntities;
 using System.Collections.Generic;

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Lanvania.Interface.WireEntities;
+using Lanvania.Interface.WireEntities.ActivityCompleted;
 
 namespace Lanvania.Interface.Framework
 {
@@ -32,7 +33,7 @@ namespace Lanvania.Interface.Framework
             set { Instance.PlacementTestSection = value; }
         }
 
-        public ActivityCompleted.TestSectionInstance TestResults
+        public TestSectionInstance TestResults
         {
             get { return Instance.TestResults; }
             set { Instance.TestResults = value; }

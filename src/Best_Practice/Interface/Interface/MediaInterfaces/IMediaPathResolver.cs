@@ -1,5 +1,3 @@
-using ExtensionMethods;
-using Lanvania.Common.Utils;
 
 namespace Lanvania.Interface.Media
 {

@@ -1,6 +1,5 @@
 using System;
 
-using ExtensionMethods;
 
 using Lanvania.Common;
 using Lanvania.Interface.Sprites;

@@ -1,6 +1,5 @@
 using System;
 
-using Lanvania.Common.Enums;
 
 namespace Lanvania.Interface.Primitives
 {

@@ -3,7 +3,7 @@ using Lanvania.Common;
 
 namespace Lanvania.Interface.Primitives
 {
-    public interface IWindow
+    public partial interface IWindow
     {
         /// <summary>
         /// Unique identifier assigned on creation

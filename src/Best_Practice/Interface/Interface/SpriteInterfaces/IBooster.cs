@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Lanvania.Common.Utils;
 using Lanvania.Interface.Event;
 using Lanvania.Interface.Media;
 

@@ -1,0 +1,6 @@
+namespace Lanvania.Common.DynamicDataPOCOs
+{
+    public class BookData
+    {
+    }
+}

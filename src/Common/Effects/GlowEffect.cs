@@ -1,0 +1,7 @@
+namespace Lanvania.Common.Effects
+{
+    public class GlowEffect : IEffect
+    {
+        public Color GlowColor { get; set; }
+    }
+}

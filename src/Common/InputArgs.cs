@@ -1,0 +1,8 @@
+using System;
+
+namespace Lanvania.Common
+{
+    public class InputArgs : EventArgs
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace Lanvania.Common.Support
+{
+    public enum LanguageSupportOptions
+    {
+        OnWithEngMenus
+    }
+
+    public enum WrittenLanguage
+    {
+        Language1
+    }
+}

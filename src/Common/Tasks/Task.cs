@@ -1,0 +1,11 @@
+using System;
+
+namespace Lanvania.Common.Tasks
+{
+    public class Task : System.Threading.Tasks.Task
+    {
+        public Task(Action action) : base(action)
+        {
+        }
+    }
+}

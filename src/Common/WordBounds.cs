@@ -1,0 +1,6 @@
+namespace Lanvania.Common
+{
+    public class WordBounds
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Lanvania.Interface.Components
+{
+    public interface IPageTurnIndicator
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Lanvania.Interface.Sprites
+{
+    public interface IRectangleSprite : ISprite, IHighlightable
+    {
+    }
+}
