@@ -28,18 +28,22 @@ namespace Lanvania.Interface.Tests
         }
 
         [Fact]
-        public void SequenceSkipsNullsAndNeedsEveryAudioDownloaded()
+        public void SequenceAndItsDownloadWaitSkipNullsAndNeedEveryAudioDownloaded()
         {
             var first = Substitute.For<IAudio>();
             var second = Substitute.For<IAudio>();
             first.IsDownloaded.Returns(true);
 
             var sequence = new AudioSequence(first, null, second);
+            DownloadWaitEvent wait = sequence.Download();
 
+            Assert.IsType<DownloadAudioWaitEvent>(wait);
             Assert.Equal(new[] { first, second }, sequence.Audios);
             Assert.False(sequence.IsDownloaded);
+            Assert.False(wait.IsFinished);
             second.IsDownloaded.Returns(true);
             Assert.True(sequence.IsDownloaded);
+            Assert.True(wait.IsFinished);
             Assert.True(new AudioSequence().IsDownloaded);
         }
 

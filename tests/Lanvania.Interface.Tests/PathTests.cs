@@ -77,40 +77,35 @@ namespace Lanvania.Interface.Tests
             Assert.Equal(5, FramesToEnd(path, new Vector3(0, 10), out last));
         }
 
-        [Theory]
-        [InlineData(13, 4, 5)]
-        [InlineData(-3, -4, 5)]
-        [InlineData(5, 2, 2)]
-        [InlineData(5, 0, 0)]
-        public void HorizontalDistanceBeyondEitherEndOnAndOff(float x, float y, float distance)
+        private static PathBase Line(string kind)
         {
-            var path = new HorizontalLinePath(1f, new Vector3(10, 0), new Vector3(0, 0));
-
-            Assert.Equal(distance, path.GetDistanceToClosestPoint(new Vector3(x, y)), 4);
+            switch (kind)
+            {
+                case "horizontal":
+                    return new HorizontalLinePath(1f, new Vector3(10, 0), new Vector3(0, 0));
+                case "vertical":
+                    return new VerticalLinePath(1f, new Vector3(0, 0), new Vector3(0, 10));
+                default:
+                    return new SlopedLinePath(1f, new Vector3(0, 0), new Vector3(10, 10));
+            }
         }
 
         [Theory]
-        [InlineData(4, 13, 5)]
-        [InlineData(-4, -3, 5)]
-        [InlineData(2, 5, 2)]
-        [InlineData(0, 5, 0)]
-        public void VerticalDistanceBeyondEitherEndOnAndOff(float x, float y, float distance)
+        [InlineData("horizontal", 13, 4, 5)]
+        [InlineData("horizontal", -3, -4, 5)]
+        [InlineData("horizontal", 5, 2, 2)]
+        [InlineData("horizontal", 5, 0, 0)]
+        [InlineData("vertical", 4, 13, 5)]
+        [InlineData("vertical", -4, -3, 5)]
+        [InlineData("vertical", 2, 5, 2)]
+        [InlineData("vertical", 0, 5, 0)]
+        [InlineData("sloped", -3, -4, 5)]
+        [InlineData("sloped", 13, 14, 5)]
+        [InlineData("sloped", 0, 10, 7.0711)]
+        [InlineData("sloped", 5, 5, 0)]
+        public void LineDistanceBeyondEitherEndOnAndOff(string kind, float x, float y, float distance)
         {
-            var path = new VerticalLinePath(1f, new Vector3(0, 0), new Vector3(0, 10));
-
-            Assert.Equal(distance, path.GetDistanceToClosestPoint(new Vector3(x, y)), 4);
-        }
-
-        [Theory]
-        [InlineData(-3, -4, 5)]
-        [InlineData(13, 14, 5)]
-        [InlineData(0, 10, 7.0711)]
-        [InlineData(5, 5, 0)]
-        public void SlopedDistanceBeyondEitherEndOnAndOff(float x, float y, float distance)
-        {
-            var path = new SlopedLinePath(1f, new Vector3(0, 0), new Vector3(10, 10));
-
-            Assert.Equal(distance, path.GetDistanceToClosestPoint(new Vector3(x, y)), 4);
+            Assert.Equal(distance, Line(kind).GetDistanceToClosestPoint(new Vector3(x, y)), 4);
         }
 
         [Theory]

@@ -101,10 +101,8 @@ namespace Lanvania.Interface.Tests
 
             Assert.False(valuedWait.IsFinished);
             Assert.False(plainWait.IsFinished);
-            valued.Start();
-            plain.Start();
-            valued.Wait();
-            plain.Wait();
+            valued.RunSynchronously();
+            plain.RunSynchronously();
 
             Assert.True(valuedWait.IsFinished);
             Assert.True(plainWait.IsFinished);
@@ -242,20 +240,6 @@ namespace Lanvania.Interface.Tests
             Assert.True(wait.IsFinished);
             microphone.IsAuthorized.Returns(false);
             clock.Now.Returns(start.AddSeconds(5));
-            Assert.True(wait.IsFinished);
-        }
-
-        [Fact]
-        public void AudioDownloadWaitsForEveryAudioInTheSequence()
-        {
-            var first = Substitute.For<IAudio>();
-            var second = Substitute.For<IAudio>();
-            first.IsDownloaded.Returns(true);
-            DownloadWaitEvent wait = new AudioSequence(first, second).Download();
-
-            Assert.IsType<DownloadAudioWaitEvent>(wait);
-            Assert.False(wait.IsFinished);
-            second.IsDownloaded.Returns(true);
             Assert.True(wait.IsFinished);
         }
     }
