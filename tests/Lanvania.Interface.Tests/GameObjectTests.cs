@@ -109,6 +109,11 @@ namespace Lanvania.Interface.Tests
 
             Assert.True(gameObject.Destroyed);
             Assert.Equal(new[] { "update", "dispose" }, component.Calls);
+
+            var fresh = new TestGameObject();
+            var notYetUpdated = new CountingComponent(fresh);
+            fresh.Destroy();
+            Assert.Equal(new[] { "dispose" }, notYetUpdated.Calls);
             Assert.Equal(0, raised);
         }
 

@@ -48,7 +48,7 @@ namespace Lanvania.Interface.Primitives
 
             Destroyed = true;
 
-            foreach (ComponentBase component in _components)
+            foreach (ComponentBase component in _components.Concat(_componentsAddedLastUpdate))
             {
                 component.Dispose();
             }
