@@ -94,14 +94,17 @@ namespace Lanvania.Interface.Tests
         {
             var cell = NewSelectableCell();
             var senders = new List<object>();
-            cell.CellPressed += (sender, e) => senders.Add(sender);
+            var presses = new List<PressEventArgs>();
+            var press = new PressEventArgs { Point = new Point(7, 9) };
+            cell.CellPressed += (sender, e) => { senders.Add(sender); presses.Add(e); };
 
             cell.SetHighlightColor(new Color(10, 20, 30));
-            _rect.Pressed += Raise.EventWith(_rect, new PressEventArgs());
+            _rect.Pressed += Raise.EventWith(_rect, press);
             cell.Highlight();
 
             Assert.Equal(new Color(10, 20, 30), Assert.IsType<TintEffect>(_rect.HighlightEffect).TintColor);
             Assert.Equal(new object[] { cell }, senders);
+            Assert.Same(press, Assert.Single(presses));
             Assert.True(cell.IsHighlighted());
             _rect.Received(1)._Highlight();
         }

@@ -188,7 +188,7 @@ namespace Lanvania.Interface.Components
             IncorrectMark.Visible = false;
 
             // fire the cell pressed event
-            _cell.Pressed += (sender, args) =>{ _cellPressed.RaiseEvent(this, new PressEventArgs()); };
+            _cell.Pressed += (sender, args) =>{ _cellPressed.RaiseEvent(this, args); };
             #endregion
         }
 
