@@ -1,3 +1,4 @@
+using System.Globalization;
 using Lanvania.Common;
 using Lanvania.Interface.Enum;
 using Lanvania.Interface.Event;
@@ -81,6 +82,25 @@ namespace Lanvania.Interface.Tests
             Assert.False(english.Equals(new AudioLookup("Hullo", Language.English)));
             Assert.False(english.Equals((AudioLookup)null));
             Assert.True((AudioLookup)null == null);
+        }
+
+        [Fact]
+        public void HashAgreesWithEqualityWhateverTheCulture()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            try
+            {
+                CultureInfo.CurrentCulture = new CultureInfo("tr-TR");
+                var upper = new AudioLookup("AUDIO_I", Language.English);
+                var lower = new AudioLookup("audio_i", Language.English);
+
+                Assert.True(upper == lower);
+                Assert.Equal(upper.GetHashCode(), lower.GetHashCode());
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
     }
 }

@@ -42,7 +42,7 @@ namespace Lanvania.Interface.Media
 
 		public override int GetHashCode()
 		{
-			return Name.ToLower().GetHashCode() + (Language.HasValue ? Language.GetHashCode() : 0);
+			return StringComparer.OrdinalIgnoreCase.GetHashCode(Name) + (Language.HasValue ? Language.GetHashCode() : 0);
 		}
 
         public static bool operator ==(AudioLookup audioLookup1, AudioLookup audioLookup2)
