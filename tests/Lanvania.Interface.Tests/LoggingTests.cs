@@ -47,6 +47,7 @@ namespace Lanvania.Interface.Tests
         }
 
         [Theory]
+        [InlineData(LogLevel.Fatal, "Error", "ErrorMeasurement")]
         [InlineData(LogLevel.Error, "Error", "ErrorMeasurement")]
         [InlineData(LogLevel.Warn, "Warning", "WarningMeasurement")]
         [InlineData(LogLevel.Info, "Info", "InfoMeasurement")]

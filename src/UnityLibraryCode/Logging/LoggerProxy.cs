@@ -86,6 +86,7 @@ namespace Lanvania.Interface.Framework
             {
                 switch (level)
                 {
+                    case LogLevel.Fatal:
                     case LogLevel.Error:
                         foreach (ILogger logger in _loggers)
                         {
