@@ -112,6 +112,7 @@ namespace Lanvania.Interface.Tests
         [InlineData(0, 20, 10)]
         [InlineData(3, 4, 5)]
         [InlineData(0, -10, 0)]
+        [InlineData(0, 0, 10)]
         public void CircleDistanceIsToTheRimAllAround(float x, float y, float distance)
         {
             var path = new CirclePath(1f, new Vector3(0, 10), new Vector3(0, 0));

@@ -59,6 +59,8 @@ namespace Lanvania.Interface.DirectionalPath
             var xDif = currentPosition.x - _centerX;
             var yDif = currentPosition.y - _centerY;
             var dist = Mathf.Sqrt(Mathf.Pow(xDif, 2) + Mathf.Pow(yDif, 2));
+            if (dist == 0)
+                return _radius;
 
             //Normalise it
             var position = new Vector3(_centerX + (xDif / dist) * _radius, _centerY + (yDif / dist) * _radius);
