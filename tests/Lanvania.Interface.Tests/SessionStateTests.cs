@@ -98,6 +98,10 @@ namespace Lanvania.Interface.Tests
             var server = Assert.Single(info.MediaServers);
             Assert.Equal("http://localhost:8080", server.Url);
             Assert.Equal(1, server.Priority);
+
+            info.MediaServerOverride = null;
+            info.Reset();
+            Assert.Empty(info.MediaServers);
         }
 
         [Fact]

@@ -23,7 +23,7 @@ namespace Lanvania.Interface.Framework
             MediaServers = new List<MediaServer>();
             BestMediaServer = null;
             HasLocalMediaServer = false;
-            if (MediaServerOverride != string.Empty)
+            if (!string.IsNullOrEmpty(MediaServerOverride))
             {
                 MediaServers.Add(new MediaServer { Priority = 1, Url = MediaServerOverride });
             }
