@@ -19,5 +19,10 @@ namespace Lanvania.Interface.Primitives
             return String.Equals(Url, clientArgs.Url) &&
                    String.Equals(Error, clientArgs.Error);
         }
+
+        public override int GetHashCode()
+        {
+            return (Url ?? String.Empty).GetHashCode() ^ (Error ?? String.Empty).GetHashCode();
+        }
     }
 }

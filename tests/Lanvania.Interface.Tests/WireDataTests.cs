@@ -81,6 +81,8 @@ namespace Lanvania.Interface.Tests
             Assert.Equal(new WebClientArgs { Url = "u", Error = "e" }, new WebClientArgs { Url = "u", Error = "e" });
             Assert.NotEqual(new WebClientArgs { Url = "u", Error = "e" }, new WebClientArgs { Url = "u" });
             Assert.False(new WebClientArgs().Equals(EventArgs.Empty));
+            Assert.Single(new HashSet<HeartbeatData> { heartbeat(), heartbeat() });
+            Assert.Single(new HashSet<WebClientArgs> { new WebClientArgs { Url = "u" }, new WebClientArgs { Url = "u" } });
         }
 
         [Fact]

@@ -34,6 +34,11 @@ namespace Lanvania.Interface.WireEntities
             return true;
         }
 
+        public override int GetHashCode()
+        {
+            return ToString().GetHashCode();
+        }
+
         public override string ToString()
         {
             string details = "\nSessionTime: " + SessionTime;
