@@ -109,12 +109,12 @@ namespace Lanvania.Interface.Tests
 
             Assert.True(gameObject.Destroyed);
             Assert.Equal(new[] { "update", "dispose" }, component.Calls);
+            Assert.Equal(0, raised);
 
             var fresh = new TestGameObject();
             var notYetUpdated = new CountingComponent(fresh);
             fresh.Destroy();
             Assert.Equal(new[] { "dispose" }, notYetUpdated.Calls);
-            Assert.Equal(0, raised);
         }
 
         [Fact]
