@@ -13,9 +13,9 @@ namespace Lanvania.Interface.Framework
         public static Point ToCommonPoint(this Vector3 vector, bool noParent = true)
         {
             if (noParent)
-                return new Point((float)vector.x + 400f, 300f - vector.y);
+                return new Point(vector.x + 400f, 300f - vector.y);
             else
-                return new Point((float)vector.x, -1f * vector.y);
+                return new Point(vector.x, -1f * vector.y);
         }
 
         public static Point AdjustClickPointToBeUnityStyle(this Point point, int height)

@@ -23,17 +23,17 @@ namespace Lanvania.Interface.Framework
         public static Point VectorToPoint(Vector2 vector, bool noParent = true)
         {
             if (noParent)
-                return new Point((float)vector.x + 400f, 300f - vector.y);
+                return new Point(vector.x + 400f, 300f - vector.y);
             else
-                return new Point((float)vector.x, -1f * vector.y);
+                return new Point(vector.x, -1f * vector.y);
         }
 
         public static Point VectorToPoint(Vector3 vector, bool noParent = true)
         {
             if (noParent)
-                return new Point((float)vector.x + 400f, 300f - vector.y);
+                return new Point(vector.x + 400f, 300f - vector.y);
             else
-                return new Point((float)vector.x, -1f * vector.y);
+                return new Point(vector.x, -1f * vector.y);
         }
 
         public static Point Vector2ToPoint(this Vector2 vector, bool noParent = true)
@@ -75,8 +75,7 @@ namespace Lanvania.Interface.Framework
         //Gets the angle between the two points in relation to a Cartesian Plane, in which East is 0 and North is 90
         public static double Angle(Point start, Point end)
         {
-            double angle = Math.Atan2(start.Y - end.Y, end.X - start.X) * Rad2Deg;
-            return angle;
+            return Math.Atan2(start.Y - end.Y, end.X - start.X) * Rad2Deg;
         }
 
         public static double ConvertCartesianAngleToUnityAngle(double angle)

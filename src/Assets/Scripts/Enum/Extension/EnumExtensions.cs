@@ -6,7 +6,7 @@ namespace Lanvania.Interface.Enum
     {
         public static List<NavBarButton> GetNavBarButtons(this NavBarButton button)
         {
-            var allButtons = new List<NavBarButton>
+            return new List<NavBarButton>
 			{
 				NavBarButton.CheckMark,
 				NavBarButton.Pause,
@@ -18,8 +18,6 @@ namespace Lanvania.Interface.Enum
 				NavBarButton.LetsGo,
 				NavBarButton.Museum
 			};
-
-            return allButtons;
         }
     }
 }
