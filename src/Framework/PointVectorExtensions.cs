@@ -1,4 +1,5 @@
 using Lanvania.Common;
+using Lanvania.Interface.Sprites;
 using UnityEngine;
 
 namespace Lanvania.Interface.Framework
@@ -25,7 +26,7 @@ namespace Lanvania.Interface.Framework
 
         public static Vector3 ILPointToUnityPoint(this Vector3 point)
         {
-            Vector3 centerPoint = new Vector3(point.x / 800f, (600 - point.y) / 600f, point.z);
+            Vector3 centerPoint = new Vector3(point.x / ScreenConstants.DefaultWidth, (ScreenConstants.DefaultHeight - point.y) / ScreenConstants.DefaultHeight, point.z);
             Vector3 worldPoint = Camera.main.ViewportToWorldPoint(centerPoint);
             return new Vector3(worldPoint.x, worldPoint.y, point.z);
         }

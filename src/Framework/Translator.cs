@@ -98,7 +98,7 @@ namespace Lanvania.Interface.Framework
 
         public static Point ConvertCartesianCoordinatesToIL(Point point)
         {
-            return new Point(point.X, 600 - point.Y);
+            return new Point(point.X, ScreenConstants.DefaultHeight - point.Y);
         }
     }
 }

@@ -31,7 +31,7 @@ namespace Lanvania.Interface.DirectionalPath
         public override Vector3 GetNextPosition(Vector3 currentPosition)
         {
             _angleDegrees -= Speed;
-            var angleRadians = _angleDegrees * 0.017453292f;
+            var angleRadians = _angleDegrees * Mathf.Deg2Rad;
 
             //prepare the position to be returned.
             var positionD = currentPosition;
