@@ -109,14 +109,12 @@ namespace Lanvania.Interface.Primitives
         {
             var component =
                 _components.OfType<T>()
-                    .Select(componentBase => componentBase)
                     .FirstOrDefault();
 
             if (component == null)
             {
                 component =
                     _componentsAddedLastUpdate.OfType<T>()
-                        .Select(componentBase => componentBase)
                         .FirstOrDefault();
             }
 
