@@ -13,12 +13,12 @@ namespace Lanvania.Interface.WireEntities.SupportedActivities
             hash = (hash * 7) + ActivityDescription.GetHashCode();
             if (SupportedDataSetNums != null)
             {
-                int numOfDataSetNums = SupportedDataSetNums.Length;
+                int dataSetNumsHash = SupportedDataSetNums.Length;
                 for (int i = 0; i < SupportedDataSetNums.Length; i++)
                 {
-                    numOfDataSetNums = (numOfDataSetNums*17) + SupportedDataSetNums[i];
+                    dataSetNumsHash = (dataSetNumsHash*17) + SupportedDataSetNums[i];
                 }
-                hash = (hash * 7) + numOfDataSetNums;
+                hash = (hash * 7) + dataSetNumsHash;
             }
             return hash;
         }

@@ -34,16 +34,16 @@ namespace Lanvania.Interface.DirectionalPath
             var angleRadians = _angleDegrees * Mathf.Deg2Rad;
 
             //prepare the position to be returned.
-            var positionD = currentPosition;
+            var position = currentPosition;
             //calculate the new x/y values.  Z will stay the same.
-            positionD.x = _centerX + Mathf.Sin(angleRadians) * _radius;
-            positionD.y = _centerY + Mathf.Cos(angleRadians) * _radius;
+            position.x = _centerX + Mathf.Sin(angleRadians) * _radius;
+            position.y = _centerY + Mathf.Cos(angleRadians) * _radius;
             if (_angleDegrees < 0)
             {
                 //once the angle finishes a full rotation, end the path.
                 FirePathEndedEvent();
             }
-            return positionD;
+            return position;
         }
 
         /// <summary>
