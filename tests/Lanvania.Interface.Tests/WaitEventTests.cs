@@ -107,6 +107,10 @@ namespace Lanvania.Interface.Tests
             Assert.True(valuedWait.IsFinished);
             Assert.True(plainWait.IsFinished);
             Assert.Equal(42, valuedWait.Value);
+
+            var taskless = new TaskWaitEvent<int>();
+            Assert.True(taskless.IsFinished);
+            Assert.Equal(0, taskless.Value);
         }
 
         [Fact]

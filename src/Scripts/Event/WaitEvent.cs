@@ -86,7 +86,7 @@ namespace Lanvania.Interface.Event
     {
         public T Value
         {
-            get { return _task.Result; }
+            get { return _task == null ? default(T) : _task.Result; }
         }
 
         private readonly Task<T> _task;
@@ -106,7 +106,7 @@ namespace Lanvania.Interface.Event
 
         public override Boolean IsFinished
         {
-            get { return _task.IsCompleted; }
+            get { return _task == null || _task.IsCompleted; }
         }
 
         public override void Interrupt()
