@@ -81,6 +81,7 @@ namespace Lanvania.Interface.Tests
             Assert.False(none.Equals(english));
             Assert.False(english.Equals(new AudioLookup("Hullo", Language.English)));
             Assert.False(english.Equals((AudioLookup)null));
+            Assert.False(english.Equals("Hello"));
             Assert.True((AudioLookup)null == null);
         }
 

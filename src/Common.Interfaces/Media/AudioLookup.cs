@@ -34,7 +34,7 @@ namespace Lanvania.Interface.Media
 
             if (!(obj is AudioLookup))
             {
-                throw new InvalidCastException("The 'UnityGameObject' argument is not a AudioLookup object.");
+                return false;
             }
 
             return Equals(obj as AudioLookup);
