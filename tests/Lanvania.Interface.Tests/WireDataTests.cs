@@ -61,6 +61,7 @@ namespace Lanvania.Interface.Tests
 
             Assert.Equal(activity(new short[] { 1, 2 }), activity(new short[] { 1, 2 }));
             Assert.NotEqual(activity(new short[] { 1, 2 }), activity(new short[] { 2, 1 }));
+            Assert.NotEqual(activity(new short[] { 1, 0 }), activity(new short[] { 0, 17 }));
             Assert.Equal(activity(null), activity(null));
             Assert.False(activity(null).Equals("Spelling"));
             Assert.Equal(client(new short[] { 3 }), client(new short[] { 3 }));

@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace Lanvania.Interface.WireEntities.SupportedActivities
 {
     public class SupportedActivity
@@ -27,7 +29,10 @@ namespace Lanvania.Interface.WireEntities.SupportedActivities
         {
             if (obj == null) return false;
             if (!(obj is SupportedActivity)) return false;
-            return GetHashCode() == obj.GetHashCode();
+            var other = (SupportedActivity)obj;
+            return Activity == other.Activity && ActivityDescription == other.ActivityDescription
+                && (SupportedDataSetNums == null ? other.SupportedDataSetNums == null
+                    : other.SupportedDataSetNums != null && SupportedDataSetNums.SequenceEqual(other.SupportedDataSetNums));
         }
     }
 }
