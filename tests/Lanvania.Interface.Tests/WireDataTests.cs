@@ -66,6 +66,7 @@ namespace Lanvania.Interface.Tests
             Assert.False(activity(null).Equals("Spelling"));
             Assert.Equal(client(new short[] { 3 }), client(new short[] { 3 }));
             Assert.NotEqual(client(new short[] { 3 }), client(new short[] { 4 }));
+            Assert.NotEqual(client(new short[] { 1, 0 }), client(new short[] { 0, 17 }));
             Assert.Equal(client(new short[] { 3 }).GetHashCode(), client(new short[] { 3 }).ClientActivitySupport);
         }
 

@@ -24,7 +24,7 @@ namespace Lanvania.Interface.WireEntities.SupportedActivities
         {
             if (obj == null) return false;
             if (!(obj is ClientActivitiesSupported)) return false;
-            return GetHashCode() == obj.GetHashCode();
+            return SupportedActivities.SequenceEqual(((ClientActivitiesSupported)obj).SupportedActivities);
         }
     }
 }
